@@ -17,8 +17,9 @@ public unsafe class Tests
     [Fact]
     public void CopyTakesContents()
     {
-        byte e = 1, m = 2;
+        byte e = 1, m = 2, c = 3, d = 4;
         std.NativeBlock.CopyFrom((std.NativeBlock*)&e, (std.NativeBlock*)&m);
-        Assert.Equal(2, e);
+        std.NativeCell.AssignFrom((std.NativeCell*)&c, (std.NativeCell*)&d);
+        Assert.Equal(new byte[] { 2, 4 }, new[] { e, c });
     }
 }

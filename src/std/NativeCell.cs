@@ -10,6 +10,7 @@ namespace std {
         [global::System.Runtime.CompilerServices.SpecialName]
         public static unsafe void AssignFrom(NativeCell* e, NativeCell* m)
         {
+            *e = *m;
         }
     }
 }
