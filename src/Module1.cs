@@ -1,7 +1,7 @@
 internal static class Module1
 {
     // The native copy: the block at e takes what the block at m holds.
-    internal static unsafe void kg(std.NativeBlock* e, std.NativeBlock* m)
+    internal static unsafe void CopyBlock(std.NativeBlock* e, std.NativeBlock* m)
     {
         *e = *m;
     }

@@ -9,7 +9,7 @@ namespace std {
         {
             // Both pointers go unchanged to the native routine, so they must point to live blocks
             // for the whole call.
-            global::Module1.kg(e, m);
+            global::Module1.CopyBlock(e, m);
         }
     }
 }
