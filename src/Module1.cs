@@ -1,8 +1,7 @@
 internal static class Module1
 {
-    // The native copy: the block at e takes what the block at m holds.
-    internal static unsafe void CopyBlock(std.NativeBlock* e, std.NativeBlock* m)
+    internal static unsafe void CopyBlock(std.NativeBlock* destination, std.NativeBlock* source)
     {
-        *e = *m;
+        *destination = *source;
     }
 }

@@ -5,11 +5,11 @@ namespace std {
     internal struct NativeBlock
     {
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static unsafe void CopyFrom(NativeBlock* e, NativeBlock* m)
+        public static unsafe void CopyFrom(NativeBlock* destination, NativeBlock* source)
         {
             // Both pointers go unchanged to the native routine, so they must point to live blocks
             // for the whole call.
-            global::Module1.CopyBlock(e, m);
+            global::Module1.CopyBlock(destination, source);
         }
     }
 }

@@ -8,9 +8,9 @@ namespace std {
     internal struct NativeCell
     {
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static unsafe void AssignFrom(NativeCell* e, NativeCell* m)
+        public static unsafe void AssignFrom(NativeCell* destination, NativeCell* source)
         {
-            *e = *m;
+            *destination = *source;
         }
     }
 }
